@@ -9,7 +9,7 @@ using Behave.Runtime;
 /// names to the agent at compile time. Renaming a handler, or changing its parameters or return
 /// type, drops its binding instead of breaking the build.
 /// </summary>
-public class BTBehaviourLibraryWildAngryC0T19 : global::Behave.Runtime.Tree
+public partial class BTBehaviourLibraryWildAngryC0T19 : global::Behave.Runtime.Tree
 {
 	/// <summary>
 	/// Binds up to three handlers per action or decorator name: init, tick and reset. The number

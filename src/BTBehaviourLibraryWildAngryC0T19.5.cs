@@ -1,4 +1,4 @@
-using BLBehaviourLibraryWildAngry;
+using static BLBehaviourLibraryWildAngry;
 
 public partial class BTBehaviourLibraryWildAngryC0T19 : Behave.Runtime.Tree {
     /// <summary>

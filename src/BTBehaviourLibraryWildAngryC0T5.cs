@@ -684,7 +684,7 @@ public class BTBehaviourLibraryWildAngryC0T5 : Behave.Runtime.Tree
     	BehaveResult result = sender.TickAgent(agent, 1, init1, sender, "Run_Jump", 0, data);
     	// Recorded on the sender after the call, so during the agent call LastTickedAction still
     	// holds the previous value.
-    	sender.LastTickedAction = (int)BLBehaviourLibraryWildAngry.ActionType.StartAnimationAction;
+    	sender.LastTickedAction = (int)BLBehaviourLibraryWildAngry.ActionType.StartAnimation;
 
 		// Any finished result (Success or Failure) sets init1 back to true, so the next tick
 		// starts the action fresh even before Reset1 runs.

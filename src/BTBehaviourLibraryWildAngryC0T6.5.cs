@@ -13,7 +13,7 @@ using Behave.Runtime;
 /// whose name, parameters or return type don't match is skipped silently: nothing is bound for it
 /// and no error is raised.
 /// </summary>
-public class BTBehaviourLibraryWildAngryC0T6 : Behave.Runtime.Tree
+public partial class BTBehaviourLibraryWildAngryC0T6 : Behave.Runtime.Tree
 {
     /// <summary>
     /// All lookups run again on every call; nothing is cached. For each node the search order is
