@@ -36,9 +36,9 @@ public class BTBehaviourLibraryWildAngryC0T2 : Tree {
 	private ResetForwardProperty ARFPEvadePlayer;
 	
 	private int idx0 = 0;
-	private bool rst0 = true;	
-	private bool rst1 = true;	
-	private bool rst2 = true;	
+	private bool rst0 = false;	
+	private bool rst1 = false;	
+	private bool rst2 = false;	
 		 
  
  

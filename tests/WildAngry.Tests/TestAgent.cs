@@ -5,18 +5,22 @@ namespace WildAngry.Tests;
 
 /// <summary>
 /// The game's agent as the tests play it: decorators and the animation bind through the trees'
-/// own ReflectForwards, every other action falls back to Tick. Log holds, in order, each
-/// decorator with its float parameter, each animation name and each other action's name.
+/// own ReflectForwards, every other action falls back to Tick, every reset to Reset.
 /// </summary>
 public class TestAgent : IAgent
 {
 	public float Distance = 50, Health = 1;
 	public bool Hit;
-	public readonly List<string> Log = new();
+	public string FailingAnimation;
+	/// <summary>Each decorator ticked, with its float parameter, e.g. "WhilePlayerNotInRange 20".</summary>
+	public readonly List<string> Decorators = new();
+	/// <summary>Each animation name and each other action ticked, in order.</summary>
+	public readonly List<string> Actions = new();
+	public readonly List<ActionType> Resets = new();
 
 	BehaveResult While(DecoratorType decorator, float f, bool condition)
 	{
-		Log.Add(decorator + " " + f);
+		Decorators.Add(decorator + " " + f);
 		return condition ? BehaveResult.Running : BehaveResult.Failure;
 	}
 
@@ -28,19 +32,28 @@ public class TestAgent : IAgent
 	public BehaveResult TickWhileNotHitDecorator(Tree sender, string s, float f, IAgent agent, object data) => While(DecoratorType.WhileNotHit, f, !Hit);
 	public BehaveResult TickDurationDecorator(Tree sender, string s, float f, IAgent agent, object data) => While(DecoratorType.Duration, f, false);
 
-	public virtual BehaveResult TickStartAnimationAction(Tree sender, string s, float f, IAgent agent, object data)
+	public BehaveResult TickStartAnimationAction(Tree sender, string s, float f, IAgent agent, object data)
 	{
-		Log.Add(s);
+		Actions.Add(s);
+		return s == FailingAnimation ? BehaveResult.Failure : BehaveResult.Success;
+	}
+
+	public BehaveResult Tick(Tree sender, bool init)
+	{
+		Actions.Add(((ActionType)sender.ActiveID).ToString());
 		return BehaveResult.Success;
 	}
 
-	public virtual BehaveResult Tick(Tree sender, bool init)
+	public void Reset(Tree sender) => Resets.Add((ActionType)sender.ActiveID);
+
+	public int SelectTopPriority(Tree sender, params int[] IDs) => IDs[0];
+
+	/// <summary>Builds the tree for this agent and ticks it as the host does.</summary>
+	public TestAgent Run(TreeType type, int ticks = 6)
 	{
-		Log.Add(((ActionType)sender.ActiveID).ToString());
-		return BehaveResult.Success;
+		Tree tree = InstantiateTree(type, this);
+		for (int i = 0; i < ticks; i++)
+			tree.Tick(this, tree, null);
+		return this;
 	}
-
-	public virtual void Reset(Tree sender) => Log.Add("reset " + (ActionType)sender.ActiveID);
-
-	public virtual int SelectTopPriority(Tree sender, params int[] IDs) => IDs[0];
 }
