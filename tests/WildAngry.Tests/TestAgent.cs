@@ -12,6 +12,8 @@ public class TestAgent : IAgent
 	public float Distance = 50, Health = 1;
 	public bool Hit;
 	public string FailingAnimation;
+	/// <summary>The answer to every priority choice; by default the first output.</summary>
+	public int? Priority;
 	/// <summary>Each decorator ticked, with its float parameter, e.g. "WhilePlayerNotInRange 20".</summary>
 	public readonly List<string> Decorators = new();
 	/// <summary>Each animation name and each other action ticked, in order.</summary>
@@ -46,7 +48,7 @@ public class TestAgent : IAgent
 
 	public void Reset(Tree sender) => Resets.Add((ActionType)sender.ActiveID);
 
-	public int SelectTopPriority(Tree sender, params int[] IDs) => IDs[0];
+	public int SelectTopPriority(Tree sender, params int[] IDs) => Priority ?? IDs[0];
 
 	/// <summary>Builds the tree for this agent and ticks it as the host does.</summary>
 	public TestAgent Run(TreeType type, int ticks = 6)
