@@ -1497,7 +1497,7 @@ public partial class BTBehaviourLibraryWildAngryC0T13 : Tree
                     Reset0(agent, sender, data);
                     return BehaveResult.Success;
                 }
-                else if (idx0 - 1 == 1)
+                else if (idx0 - 1 == 0)
                 {
                     return Tick0(agent, sender, data);
                 }
