@@ -1393,7 +1393,7 @@ public class BTBehaviourLibraryWildAngryC0T1 : Tree {
 				// immediately in the same frame.
 				switch (idx1 - 1)
 				{
-					case 1:
+					case 0:
 						return Tick1(agent, sender, data);
 				}
 			break;

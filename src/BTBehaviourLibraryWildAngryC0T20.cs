@@ -1826,11 +1826,10 @@ public class BTBehaviourLibraryWildAngryC0T20 : Tree
         // resets and succeeds on this same tick.
         idx0 = idx0 + 1;
         if (idx0 >= 2) { Reset0 ( agent, sender, data ); return BehaveResult.Success; }
-        // idx0 - 1 is the child that just succeeded. A value of 1 would re-enter Tick0 on the same
-        // tick, but that case is already handled by the check above. So when the approach sequence
-        // succeeds, the attack sequence starts on the next tick, after Running is returned.
+        // idx0 - 1 is the child that just succeeded. When the approach sequence (0) succeeds,
+        // Tick0 is re-entered, so the attack sequence starts on the same tick.
         switch (idx0 - 1) {
-          case 1:
+          case 0:
             return Tick0 ( agent, sender, data );
         } 
         return BehaveResult.Running;

@@ -1787,10 +1787,8 @@ public class BTBehaviourLibraryWildAngryC0T7 : Tree
                     return BehaveResult.Success;
                 }
                 // After the first child succeeds, the second is started in the same tick rather
-                // than on the next one. Example: idx0 goes from 0 to 1, so idx0 - 1 == 0 and this
-                // test is false. The call returns Running and Tick4 starts next tick. The test is
-                // true only when idx0 - 1 == 1, which the bound of 2 above has already caught.
-                if (idx0 - 1 == 1)
+                // than on the next one: idx0 goes from 0 to 1, so idx0 - 1 == 0.
+                if (idx0 - 1 == 0)
                 {
                     return Tick0(agent, sender, data);
                 }

@@ -54,6 +54,20 @@ public class BehaviourTests
 		AssertStarts(["Stop", "B_Death", "DieEffect", "NotifyDeath", "AdjustExperience"], new TestAgent { Health = 0 }.Run(bear).Actions);
 	}
 
+	[Theory]
+	[InlineData(TreeType.WILD_PantherChase)]
+	[InlineData(TreeType.WILD_TigerChase)]
+	[InlineData(TreeType.WILD_FeralPigChase)]
+	[InlineData(TreeType.WILD_BearChase)]
+	public void ChaseStartsTheAttackInTheTickThatReachesThePlayer(TreeType chase)
+	{
+		var agent = new TestAgent { Distance = 2 };
+		Behave.Runtime.Tree tree = InstantiateTree(chase, agent);
+		for (int i = 0; i < 3 && !agent.Actions.Contains("SeekPlayer"); i++)
+			tree.Tick(agent, tree, null);
+		Assert.Equal(["SeekPlayer", "Stop"], agent.Actions.SkipWhile(a => a != "SeekPlayer").Take(2));
+	}
+
 	[Fact]
 	public void EvadeThatFailsToRunNeverResetsTheEvadeItDidNotStart()
 	{
