@@ -1537,7 +1537,7 @@ public class BTBehaviourLibraryWildAngryC0T1 : Tree {
 				if(idx5 >= 4) { Reset5(agent, sender, data); return BehaveResult.Success; }
 				// Once a step succeeds, the sequence moves on within the same frame, with one
 				// exception. After step 1 (the attack selector) succeeds, it returns Running, so
-				// the wait step starts only on the next tick.
+				// action ID 7 starts only on the next tick.
 				switch (idx5 - 1)
 				{
 					case 0:
