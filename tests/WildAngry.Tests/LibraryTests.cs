@@ -9,7 +9,7 @@ public class LibraryTests
 	public void InstantiateTreeBuildsEachTypeAndTypeGivesItBack()
 	{
 		var agent = new TestAgent();
-		foreach (TreeType type in Enum.GetValues<TreeType>().Where(t => t != TreeType.Unknown))
+		foreach (TreeType type in RuntimeTests.AllTrees)
 		{
 			Tree tree = InstantiateTree(type, agent);
 			Assert.Equal(type.ToString().Replace("WILD_", "WILD."), tree.Name);

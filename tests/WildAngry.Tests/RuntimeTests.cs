@@ -9,7 +9,7 @@ namespace WildAngry.Tests;
 /// </summary>
 public class RuntimeTests
 {
-	static readonly TreeType[] AllTrees = Enum.GetValues<TreeType>().Where(t => t != TreeType.Unknown).ToArray();
+	internal static readonly TreeType[] AllTrees = Enum.GetValues<TreeType>().Where(t => t != TreeType.Unknown).ToArray();
 	const int StartAnimation = (int)ActionType.StartAnimation;
 
 	/// <summary>An agent that logs what reaches it, by sender and id where the tree falls back to it.</summary>
